@@ -1,0 +1,6 @@
+namespace ConsultantPrj {
+    
+    
+    public partial class test3 {
+    }
+}
