@@ -514,7 +514,7 @@ namespace ConsultantPrj.Business
         internal static string GETConStr()
         {
             string _ConStr = "Data Source=203.0.113.10,2019;Initial Catalog=calvotix_Consultant;Persist Security Info=True;User ID=YOUR_DB_USER;Password=YOUR_DB_PASSWORD";
-            return _ConStr;
+            return WebConfigurationManager.ConnectionStrings["Consultant"]?.ConnectionString ?? _ConStr;
         }
         private static string dataConectionStr = "BGCkqXQ64tHLKYJIywGSYT83MNa42x5GgAgrvKQ4QVwOs9lzx/rO9JGJPpxE/hg9UX7J9NIvk27CRZ4FCyGkdm2T1dN3TV909HKLVW6Q8TleGQLbpxri/GKAc55eFYvKkmoCxGTsPcEMcaJ7itmP6+U3HSHGyiaplA/FQAYuKYH8LFEm+fmecAPpyZ+0DlPuTPWQ4MBL6w317xT0XRNikqurqUxB3OeEKgzIuHf3nGRuV1O/LrPCWM/efJ/si46D9UpJmtwZ+ScpsqbTAU32MeuNxlV1+aiaxF1TW/WHHj/NaJGW6rNRL/0Zw47iUx56yp+Q0DBDwx2/yPPRKHCrH1jgihvpeE9D9o/JJ9JjdMEGeJAuEmatIlvdcGVYSZs2";
 
