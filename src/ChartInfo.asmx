@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="ChartInfo.asmx.cs" Class="ConsultantPrj.ChartInfo" %>
