@@ -1,0 +1,46 @@
+using System.Xml.Linq;
+
+namespace ConsultantPrj.Tests;
+
+/// <summary>Dashboard.aspx and DashboardNew.aspx, the managers' dashboards (job 15).</summary>
+public class DashboardTests(App app) : IClassFixture<App>
+{
+    static string Title(string file) =>
+        (string)XDocument.Load(Path.Combine(App.Root, "src", "XML", file)).Root.Element("Title").Attribute("Text");
+
+    [Fact] // job 15
+    public async Task EachManagerSeesItsOwnDashboard()
+    {
+        var (province, page) = await app.SignIn("ostani", "ostani123");
+        Assert.Equal("Dashboard.aspx", page.Name);
+        Assert.Contains(Title("OstaniDash.xml"), page.Text);
+        Assert.Contains(Title("OstaniDash.xml"), (await province.Get("DashboardNew.aspx")).Text);
+
+        var (group, _) = await app.SignIn("groupm", "groupm123");
+        Assert.Contains(Title("GroupDash.xml"), (await group.Get("Dashboard.aspx")).Text);
+        Assert.Contains(Title("GroupDash.xml"), (await group.Get("DashboardNew.aspx")).Text);
+    }
+
+    [Fact]
+    public async Task TheCurrentUserParameterHoldsTheUsersID()
+    {
+        var (_, page) = await app.SignIn("ostani", "ostani123");
+        var (group, _) = await app.SignIn("groupm", "groupm123");
+
+        Assert.Equal("CurrentUser: 1", Parameter(page, "CurrentUser"));
+        Assert.Equal("CurrentUser: 2", Parameter(await group.Get("DashboardNew.aspx"), "CurrentUser"));
+    }
+
+    /// <summary>A dashboard parameter as the page shows it.</summary>
+    static string Parameter(Page page, string name) =>
+        System.Text.RegularExpressions.Regex.Match(page.Html, $@"data-parameter=""{name}""[^>]*>([^<]*)<").Groups[1].Value.Trim();
+
+    [Fact]
+    public async Task ACustomerIsSentToLogin()
+    {
+        var (customer, _) = await app.SignIn("customer1", "customer1");
+
+        Assert.Equal("Login.aspx", (await customer.Get("Dashboard.aspx")).Name);
+        Assert.Equal("Login.aspx", (await customer.Get("DashboardNew.aspx")).Name);
+    }
+}
