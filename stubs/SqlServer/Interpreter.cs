@@ -21,17 +21,17 @@ sealed class Database
     {
         Sqlite.Open();
         Sqlite.CreateFunction("tsql_convert", (string type, object value, long style, string from) =>
-            Guard(() => SqlType.ToSqlite(SqlType.Parse(type).Convert(
+            Remember(() => SqlType.ToSqlite(SqlType.Parse(type).Convert(
                 from == "datetime" && value is string s ? SqlType.DateTime.Convert(s) : value, (int)style))));
-        Sqlite.CreateFunction("datediff", (string part, object a, object b) => Guard(() =>
+        Sqlite.CreateFunction("datediff", (string part, object a, object b) => Remember(() =>
             a == null || b == null ? null : (object)SqlType.DateDiff(part, Date(a), Date(b))));
-        Sqlite.CreateFunction("dateadd", (string part, object n, object d) => Guard(() =>
+        Sqlite.CreateFunction("dateadd", (string part, object n, object d) => Remember(() =>
             n == null || d == null ? null : SqlType.ToSqlite(SqlType.DateAdd(part, (int)SqlType.Int.Convert(n), Date(d)))));
     }
 
     static DateTime Date(object value) => (DateTime)SqlType.DateTime.Convert(value);
 
-    object Guard(Func<object> function)
+    object Remember(Func<object> function)
     {
         try
         {
@@ -162,7 +162,7 @@ sealed class Interpreter(Database db, Session session, TdsResponse response)
     {
         switch (statement)
         {
-            case SelectStatement s:
+            case SelectStatement { Into: null } s:
                 Query(s, frame);
                 break;
             case InsertStatement s:
@@ -242,7 +242,7 @@ sealed class Interpreter(Database db, Session session, TdsResponse response)
             return;
         }
         response.Result(columns.Select(c => (c.Name, c.Type)).ToList(), rows);
-        Done(frame, (ushort)(TdsResponse.DoneCount), Select, rows.Count);
+        Done(frame, TdsResponse.DoneCount, Select, rows.Count);
     }
 
     int Change(string sql, Translator translator, Frame frame, ushort command)

@@ -29,5 +29,5 @@ while (true)
 {
     var client = listener.AcceptTcpClient();
     client.NoDelay = true;
-    _ = Task.Run(() => new TdsConnection(client, db).Run());
+    new Thread(new TdsConnection(client, db).Run) { IsBackground = true }.Start();
 }

@@ -21,7 +21,7 @@ sealed record SqlType(string Name, int Length = 0, int Precision = 0, int Scale 
     public static readonly SqlType Float = new("float");
     public static readonly SqlType DateTime = new("datetime");
     public static readonly SqlType NVarChar = new("nvarchar", 4000);
-    public static readonly SqlType Identity = new("decimal", 0, 38, 0);
+    public static readonly SqlType Identity = new("decimal", 0, 38, 0); // the type of SCOPE_IDENTITY()
 
     static readonly string[] Order =
         { "varchar", "nvarchar", "bit", "tinyint", "smallint", "int", "bigint", "decimal", "real", "float", "datetime" };

@@ -177,7 +177,7 @@ sealed class TdsConnection(TcpClient client, Database db)
 /// <summary>Reads the parts of a request: integers, strings and typed parameter values.</summary>
 sealed class TdsReader(byte[] data)
 {
-    public static readonly Encoding Ansi = CodePages();
+    static readonly Encoding Ansi = CodePages();
 
     int position;
 
