@@ -52,7 +52,9 @@
                 if (r.d.length == 0) box.textContent = 'پیامی وجود ندارد';
                 r.d.forEach(function (m) {
                     var p = document.createElement('p');
-                    p.textContent = (m.whoSend == 0 ? 'ادمین' : 'مشتری') + ' (' + m.messagedate + '): ' + m.message;
+                    var date = document.createElement('bdi');
+                    date.textContent = m.messagedate;
+                    p.append((m.whoSend == 0 ? 'ادمین' : 'مشتری') + ' (', date, '): ' + m.message);
                     box.appendChild(p);
                 });
             });

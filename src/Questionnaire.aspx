@@ -1,4 +1,5 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Questionnaire.aspx.cs" Inherits="ConsultantPrj.Questionnaire" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="Questionnaire.aspx.cs" Inherits="ConsultantPrj.Questionnaire" EnableEventValidation="false" %>
+<%-- EnableEventValidation off: Mono's RadioButton validates the empty post of an unanswered row and throws, where .NET lets btnQRegister_Click report it. --%>
 <!DOCTYPE html>
 <html dir="rtl" lang="fa">
 <head runat="server">

@@ -94,7 +94,9 @@
                 box.innerHTML = list.length ? '' : 'پیامی وجود ندارد';
                 list.forEach(function (m) {
                     var p = document.createElement('p');
-                    p.textContent = (m.whoSend == 1 ? 'شما' : 'ادمین') + ' (' + m.messagedate + '): ' + m.message;
+                    var date = document.createElement('bdi');
+                    date.textContent = m.messagedate;
+                    p.append((m.whoSend == 1 ? 'شما' : 'ادمین') + ' (', date, '): ' + m.message);
                     box.appendChild(p);
                 });
             });
