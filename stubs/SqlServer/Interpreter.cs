@@ -169,7 +169,7 @@ sealed class Interpreter(Database db, Session session, TdsResponse response)
                 var insert = new Translator(db, frame, session);
                 int inserted = Change(insert.Insert(s.InsertSpecification, out var table), insert, frame, Insert);
                 if (inserted > 0 && table.Columns.Any(c => c.Identity))
-                    session.ScopeIdentity = (long)Scalar("SELECT last_insert_rowid()", new Translator(db, frame, session));
+                    session.ScopeIdentity = (long)Scalar("SELECT last_insert_rowid()", insert);
                 break;
             case UpdateStatement s:
                 var update = new Translator(db, frame, session);
@@ -249,10 +249,11 @@ sealed class Interpreter(Database db, Session session, TdsResponse response)
     {
         using var cmd = Command(sql, translator);
         int count = Guard(cmd.ExecuteNonQuery);
-        if (!frame.NoCount) Done(frame, TdsResponse.DoneCount, command, count);
+        Done(frame, TdsResponse.DoneCount, command, count);
         return count;
     }
 
+    /// <summary>The DONE (DONEINPROC inside a procedure) of a statement; its count only without NOCOUNT.</summary>
     void Done(Frame frame, ushort status, ushort command, long count) => response.Done(
         frame.InProc ? TdsResponse.DoneInProcToken : TdsResponse.DoneToken,
         (ushort)(TdsResponse.DoneMore | (frame.NoCount ? 0 : status)), command, count);
