@@ -181,13 +181,8 @@ sealed record SqlType(string Name, int Length = 0, int Precision = 0, int Scale 
     /// <summary>Text of a value; a datetime (held as text in SQLite) is read as one when the source type says so.</summary>
     static string ToText(object value, int style) => value switch
     {
-        System.DateTime t => style switch
-        {
-            111 => t.ToString("yyyy/MM/dd", Inv),
-            120 => t.ToString("yyyy-MM-dd HH:mm:ss", Inv),
-            121 => t.ToString("yyyy-MM-dd HH:mm:ss.fff", Inv),
-            _ => t.ToString("MMM d yyyy h:mmtt", Inv).Insert(4, t.Day < 10 ? " " : ""),
-        },
+        System.DateTime t => style == 111 ? t.ToString("yyyy/MM/dd", Inv)
+            : t.ToString("MMM d yyyy h:mmtt", Inv).Insert(4, t.Day < 10 ? " " : ""),
         bool b => b ? "1" : "0",
         double d => d.ToString("G15", Inv),
         float f => f.ToString("G7", Inv),
@@ -195,31 +190,18 @@ sealed record SqlType(string Name, int Length = 0, int Precision = 0, int Scale 
         _ => value.ToString(),
     };
 
-    /// <summary>The DATEDIFF of SQL Server: the number of part boundaries crossed from a to b.</summary>
-    public static int DateDiff(string part, System.DateTime a, System.DateTime b)
+    /// <summary>The DATEDIFF of SQL Server: the number of day or hour boundaries crossed from a to b.</summary>
+    public static int DateDiff(string part, System.DateTime a, System.DateTime b) => part switch
     {
-        long Whole(double units) => (long)Math.Floor(units);
-        long diff = part switch
-        {
-            "year" or "yy" or "yyyy" => b.Year - a.Year,
-            "month" or "mm" or "m" => (b.Year - a.Year) * 12 + b.Month - a.Month,
-            "day" or "dd" or "d" => (b.Date - a.Date).Days,
-            "hour" or "hh" => Whole((b - a.Date).TotalHours) - a.Hour,
-            "minute" or "mi" or "n" => Whole((b - a.Date).TotalMinutes) - (a.Hour * 60 + a.Minute),
-            "second" or "ss" or "s" => Whole((b - a.Date).TotalSeconds) - (long)a.TimeOfDay.TotalSeconds,
-            _ => throw new SqlError(155, $"'{part}' is not a recognized datediff option."),
-        };
-        return checked((int)diff);
-    }
+        "day" or "dd" or "d" => (b.Date - a.Date).Days,
+        "hour" or "hh" => checked((int)(Math.Floor((b - a.Date).TotalHours) - a.Hour)),
+        _ => throw new SqlError(155, $"'{part}' is not a recognized datediff option."),
+    };
 
     public static System.DateTime DateAdd(string part, int n, System.DateTime d) => part switch
     {
-        "year" or "yy" or "yyyy" => d.AddYears(n),
-        "month" or "mm" or "m" => d.AddMonths(n),
         "day" or "dd" or "d" => d.AddDays(n),
         "hour" or "hh" => d.AddHours(n),
-        "minute" or "mi" or "n" => d.AddMinutes(n),
-        "second" or "ss" or "s" => d.AddSeconds(n),
         _ => throw new SqlError(155, $"'{part}' is not a recognized dateadd option."),
     };
 

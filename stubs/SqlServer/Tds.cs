@@ -234,41 +234,25 @@ sealed class TdsReader(byte[] data)
             case 0x6F: // DATETIMN
             {
                 Byte();
-                int length = Byte();
-                if (length == 0) return (SqlType.DateTime, null);
-                int days = length == 4 ? UInt16() : Int32();
-                double time = length == 4 ? UInt16() * 60000.0 : (uint)Int32() * 10 / 3.0;
-                return (SqlType.DateTime, new DateTime(1900, 1, 1).AddDays(days).AddMilliseconds(Math.Round(time)));
+                if (Byte() == 0) return (SqlType.DateTime, null);
+                int days = Int32();
+                double milliseconds = Math.Round((uint)Int32() * 10 / 3.0); // the time counts 1/300 seconds
+                return (SqlType.DateTime, new DateTime(1900, 1, 1).AddDays(days).AddMilliseconds(milliseconds));
             }
-            case 0x6A or 0x6C: // DECIMALN, NUMERICN
-            {
-                Byte();
-                var type = new SqlType("decimal", 0, Byte(), Byte());
-                int length = Byte();
-                if (length == 0) return (type, null);
-                bool positive = Byte() == 1;
-                var magnitude = new System.Numerics.BigInteger(Take(length - 1), isUnsigned: true);
-                var value = (decimal)magnitude / (decimal)Math.Pow(10, type.Scale);
-                return (type, positive ? value : -value);
-            }
-            case 0xE7 or 0xEF or 0xA7 or 0xAF: // NVARCHAR, NCHAR, BIGVARCHAR, BIGCHAR
+            case 0xE7 or 0xA7: // NVARCHAR, BIGVARCHAR
             {
                 int max = UInt16();
                 Skip(5); // collation
-                bool unicode = tds is 0xE7 or 0xEF;
+                bool unicode = tds == 0xE7;
                 var type = new SqlType(unicode ? "nvarchar" : "varchar", max == 0xFFFF ? -1 : unicode ? max / 2 : max);
                 byte[] bytes = max == 0xFFFF ? Plp() : UInt16() is var n && n == 0xFFFF ? null : Take(n).ToArray();
                 return (type, bytes == null ? null : unicode ? Encoding.Unicode.GetString(bytes) : Ansi.GetString(bytes));
             }
-            case 0x63 or 0x23: // NTEXT, TEXT
+            case 0x63: // NTEXT: the text of sp_executesql when longer than 4000 characters
             {
-                Int32();
-                Skip(5);
+                Skip(4 + 5); // maximum length, collation
                 int n = Int32();
-                var bytes = n == -1 ? null : Take(n).ToArray();
-                return tds == 0x63
-                    ? (new SqlType("nvarchar", -1), bytes == null ? null : Encoding.Unicode.GetString(bytes))
-                    : (new SqlType("varchar", -1), bytes == null ? null : Ansi.GetString(bytes));
+                return (new SqlType("nvarchar", -1), n == -1 ? null : Encoding.Unicode.GetString(Take(n)));
             }
             default:
                 throw new SqlError(8016, $"The stand-in does not support parameters of TDS type 0x{tds:X2}.");
