@@ -29,7 +29,6 @@ sealed record SqlType(string Name, int Length = 0, int Precision = 0, int Scale 
     static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
 
     public bool IsString => Name is "varchar" or "nvarchar";
-    public bool IsNumber => !IsString && Name != "datetime";
 
     public override string ToString() => Name switch
     {
@@ -113,8 +112,8 @@ sealed record SqlType(string Name, int Length = 0, int Precision = 0, int Scale 
         {
             switch (Name)
             {
-                case "tinyint": return (byte)ToLong(value);
-                case "smallint": return (short)ToLong(value);
+                case "tinyint": return checked((byte)ToLong(value));
+                case "smallint": return checked((short)ToLong(value));
                 case "int": return checked((int)ToLong(value));
                 case "bigint": return ToLong(value);
                 case "bit": return value is string s ? ParseBit(s) : ToDecimal(value) != 0;
@@ -145,9 +144,10 @@ sealed record SqlType(string Name, int Length = 0, int Precision = 0, int Scale 
         _ => value,
     };
 
+    // As in SQL Server, empty text is 0 as an integer or float.
     static long ToLong(object value) => value switch
     {
-        string s => long.Parse(s.Trim(), NumberStyles.AllowLeadingSign, Inv),
+        string s => s.Trim() == "" ? 0 : long.Parse(s.Trim(), NumberStyles.AllowLeadingSign, Inv),
         double d => (long)d,
         float f => (long)f,
         decimal m => (long)m,
@@ -157,7 +157,7 @@ sealed record SqlType(string Name, int Length = 0, int Precision = 0, int Scale 
     };
 
     static double ToDouble(object value) => value is string s
-        ? double.Parse(s.Trim(), NumberStyles.Float, Inv) : System.Convert.ToDouble(value, Inv);
+        ? s.Trim() == "" ? 0 : double.Parse(s.Trim(), NumberStyles.Float, Inv) : System.Convert.ToDouble(value, Inv);
 
     static decimal ToDecimal(object value) => value is string s
         ? decimal.Parse(s.Trim(), NumberStyles.Float, Inv) : System.Convert.ToDecimal(value, Inv);

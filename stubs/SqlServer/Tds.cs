@@ -56,7 +56,7 @@ sealed class TdsConnection(TcpClient client, Database db)
         do
         {
             if (!ReadExactly(header)) return null;
-            if (body.Length == 0) (type, status) = (header[0], header[1]);
+            if (type == 0) (type, status) = (header[0], header[1]);
             var payload = new byte[BinaryPrimitives.ReadUInt16BigEndian(header.AsSpan(2)) - 8];
             if (!ReadExactly(payload)) return null;
             body.Write(payload);
