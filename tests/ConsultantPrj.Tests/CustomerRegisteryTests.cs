@@ -25,10 +25,10 @@ public class CustomerRegisteryTests(App app) : IClassFixture<App>
     {
         var (admin, form) = await FormWithCities();
         Assert.Contains(form.Options("ddlGroupActivity"), o => o.Text == "خدماتی");
-        Assert.Equal(["کاشان", "اصفهان"], form.Options("ddlCities").Skip(1).Select(o => o.Text).Order());
+        Assert.Equal(["اصفهان", "کاشان"], form.Options("ddlCities").Skip(1).Select(o => o.Text));
 
         var changes = NewCustomer("فرش کاشان", "farsh");
-        changes["CheckBoxList1$0"] = "on"; // package 1
+        changes["CheckBoxList1$0"] = "1"; // ticked: a browser posts the package ID
         var list = await admin.Submit(form, "Button4", changes);
 
         Assert.Equal("CustomerHandelingList.aspx", list.Name);
@@ -61,8 +61,8 @@ public class CustomerRegisteryTests(App app) : IClassFixture<App>
     {
         var (admin, form) = await FormWithCities();
         var changes = NewCustomer("گلاب قمصر", "golab");
-        changes["CheckBoxList1$0"] = "on";
-        changes["CheckBoxList1$1"] = "on";
+        changes["CheckBoxList1$0"] = "1";
+        changes["CheckBoxList1$1"] = "2";
         await admin.Submit(form, "Button4", changes);
 
         var all = await admin.Get("CustomerList.aspx");
