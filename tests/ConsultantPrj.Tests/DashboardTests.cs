@@ -1,24 +1,22 @@
-using System.Xml.Linq;
-
 namespace ConsultantPrj.Tests;
 
 /// <summary>Dashboard.aspx and DashboardNew.aspx, the managers' dashboards (job 15).</summary>
 public class DashboardTests(App app) : IClassFixture<App>
 {
-    static string Title(string file) =>
-        (string)XDocument.Load(Path.Combine(App.Root, "src", "XML", file)).Root.Element("Title").Attribute("Text");
+    // The titles of ~/XML/OstaniDash.xml and ~/XML/GroupDash.xml, which the dashboard control shows.
+    const string Province = "داشبورد مدیر استانی", Group = "داشبورد مدیر گروه";
 
     [Fact] // job 15
     public async Task EachManagerSeesItsOwnDashboard()
     {
         var (province, page) = await app.SignIn("ostani", "ostani123");
         Assert.Equal("Dashboard.aspx", page.Name);
-        Assert.Contains(Title("OstaniDash.xml"), page.Text);
-        Assert.Contains(Title("OstaniDash.xml"), (await province.Get("DashboardNew.aspx")).Text);
+        Assert.Contains(Province, page.Text);
+        Assert.Contains(Province, (await province.Get("DashboardNew.aspx")).Text);
 
         var (group, _) = await app.SignIn("groupm", "groupm123");
-        Assert.Contains(Title("GroupDash.xml"), (await group.Get("Dashboard.aspx")).Text);
-        Assert.Contains(Title("GroupDash.xml"), (await group.Get("DashboardNew.aspx")).Text);
+        Assert.Contains(Group, (await group.Get("Dashboard.aspx")).Text);
+        Assert.Contains(Group, (await group.Get("DashboardNew.aspx")).Text);
     }
 
     [Fact]
