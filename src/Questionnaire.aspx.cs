@@ -138,7 +138,7 @@ namespace ConsultantPrj
                 {
                     string date = ShamsiDate(res);
                     Response.Write("ثبت امکان پذیر نمی باشد.شما در تاریخ " + date + " می توانید دوباره نسبت به ثبت اطلاعات اقدام نمایید");
-                    
+                    return false;
                 }
                 return true;
 
@@ -167,7 +167,7 @@ namespace ConsultantPrj
             string year = p.GetYear(dt).ToString();
             string day = p.GetDayOfMonth(dt).ToString();
             string month = p.GetMonth(dt).ToString();
-            return year + "/" + day + "/" + month;
+            return year + "/" + month + "/" + day;
         }
 
        

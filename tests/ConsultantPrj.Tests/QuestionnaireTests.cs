@@ -51,8 +51,12 @@ public class QuestionnaireTests(App app) : IClassFixture<App>
         var (customer, _) = await app.SignIn("customer2", "customer2"); // filled 20 days ago, monthly
         var questionnaire = await customer.Get("Questionnaire.aspx?QHID=0&ShowMode=N");
 
-        await customer.Submit(questionnaire, "btnQRegister", Answer(questionnaire, 1, 1, 1, 1, 1, 1));
+        var page = await customer.Submit(questionnaire, "btnQRegister", Answer(questionnaire, 1, 1, 1, 1, 1, 1));
 
+        var pc = new System.Globalization.PersianCalendar();
+        var allowed = DateTime.Now.AddDays(-20 + 30); // the earlier filling plus the period's 30 days
+        Assert.Equal("Questionnaire.aspx", page.Name);
+        Assert.Contains($"شما در تاریخ {pc.GetYear(allowed)}/{pc.GetMonth(allowed)}/{pc.GetDayOfMonth(allowed)} می توانید", page.Text);
         Assert.Equal(["2"], (await customer.Get("mainDashboard.aspx")).Grid("GridView2").Select(r => r.Cells[2]));
     }
 
