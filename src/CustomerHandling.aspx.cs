@@ -43,6 +43,7 @@ namespace ConsultantPrj
 				}
 			}
 			CustomerID = Request.QueryString["ID"];
+			if (Request.QueryString["CHID"] != null) CustomerID = txtCompanyCode.Text;
 		}
 
 		private void FillAll4View(string CHID)

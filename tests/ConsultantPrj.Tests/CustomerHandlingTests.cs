@@ -86,4 +86,17 @@ public class CustomerHandlingTests(App app) : IClassFixture<App>
         Assert.Equal("CustomerHandling.aspx?ID=3", page.Name + page.Query);
         Assert.Equal((unread + 1).ToString(), (await customer.Get("mainDashboard.aspx")).TextOf("msgNO"));
     }
+
+    [Fact]
+    public async Task AMessageFromARegisteredReviewGoesToItsCustomer()
+    {
+        var (admin, _) = await app.SignIn("admin", "admin123");
+        var form = await admin.Get("CustomerHandling.aspx?CHID=2"); // customer 4's review
+
+        var page = await admin.Submit(form, "Button1", new() { ["txtCustomerMessage"] = "نتیجه بررسی ارسال شد" });
+
+        Assert.Equal("CustomerHandling.aspx?CHID=2", page.Name + page.Query);
+        var messages = await admin.Json("ChartInfo.asmx/Getmessage", new { LCustomerID = "4", whosend = "0" });
+        Assert.Equal("نتیجه بررسی ارسال شد", messages.EnumerateArray().First().GetProperty("message").GetString());
+    }
 }
