@@ -26,9 +26,8 @@ namespace ConsultantPrj.Business
         }
         /// <summary>
         /// Maps each ChartStringId to its display text. It never returns null. Every listed case
-        /// returns a literal, and any other id returns id.ToString(), so the result for an unlisted
-        /// id is its enum member name, such as "Series" for a value named Series. Each id appears
-        /// only once because C# rejects duplicate case labels.
+        /// returns a literal, and any other id returns the base localizer's text for it. Each id
+        /// appears only once because C# rejects duplicate case labels.
         /// </summary>
         public override string GetLocalizedString(ChartStringId id)
         {
@@ -134,18 +133,18 @@ namespace ConsultantPrj.Business
                 case ChartStringId.LabelAngleError: return "The angle of the label should be greater than or equal to -360 and less than or equal to 360.";
                 case ChartStringId.TheExportImageFormatIsNotSupported: return "Impossible to export a chart to the specified image format.";
                 case ChartStringId.InvalidImageSizeExceptionMessage: return "Can't create an image for the specified size.";
-                case ChartStringId.ImageUrlIsNotSupported: return "ImageUrl property can be used for the WebChartControl only. Please: return  use the Image property instead.";
+                case ChartStringId.ImageUrlIsNotSupported: return "ImageUrl property can be used for the WebChartControl only. Please, use the Image property instead.";
                 case ChartStringId.ValueDataMembersExpectedExceptionMessage: return "It's necessary to specify {0} value data members for the current series view.";
                 case ChartStringId.HT_EditingNotAllowed: return "Editing isn't allowed !";
                 case ChartStringId.HT_DoubleClickForEdit: return "Double-click to edit...";
                 case ChartStringId.ArgumentCannotBeNullExceptionMessage: return "An argument can't be empty.";
                 // The \"\" is an escaped pair of quote marks. It prints as "" so the user sees
                 // what an empty name looks like.
-                case ChartStringId.PaletteCantBeAddedEmptyNameExceptionMessage: return "Can't add a palette which has an empty name (\"\" to the palette repository. Please: return  specify a name for the palette.";
+                case ChartStringId.PaletteCantBeAddedEmptyNameExceptionMessage: return "Can't add a palette which has an empty name (\"\" to the palette repository. Please, specify a name for the palette.";
                 case ChartStringId.ConvertToInternalValueExceptionMessage: return "The specified value to convert to the scale's internal representation isn't compatible with the current scale type.";
                 case ChartStringId.TransformationMatrixIsInvalidExceptionMessage: return "Incorrect transformation matrix.";
                 case ChartStringId.PerspectiveAngleExceptionMessage: return "The perspective angle should be greater than or equal to 0 and less than 180.";
-                case ChartStringId.PieHeightExceptionMessage: return "The pie depth should be greater than 0 and less than or equal to 100: return  since its value is measured in percents.";
+                case ChartStringId.PieHeightExceptionMessage: return "The pie depth should be greater than 0 and less than or equal to 100, since its value is measured in percents.";
                 case ChartStringId.SeriesDistanceError: return "The series distance should be greater than or equal to 0.";
                 case ChartStringId.FixedSeriesDistanceError: return "The fixed series distance should be greater than or equal to 0.";
                 case ChartStringId.FixedSeriesIndentError: return "The fixed series indent should be greater than or equal to 0.";
@@ -170,8 +169,8 @@ namespace ConsultantPrj.Business
                 case ChartStringId.SeriesViewAxisXCantBeNullExceptionMessage: return "The series view's X-axis can't be set to null.";
                 case ChartStringId.SeriesViewAxisYCantBeNullExceptionMessage: return "The series view's Y-axis can't be set to null.";
                 case ChartStringId.SeriesViewPaneCantBeNullExceptionMessage: return "The series view's pane can't be set to null.";
-                case ChartStringId.SeriesViewAxisXNotExists: return "Can't set the series view's X-axis: return  because the specified axis isn't the primary X-axis of the chart's diagram: return  or isn't the primary axis at all.";
-                case ChartStringId.SeriesViewAxisYNotExists: return "Can't set the series view's Y-axis: return  because the specified axis isn't the primary Y-axis of the chart's diagram: return  or isn't the primary axis at all.";
+                case ChartStringId.SeriesViewAxisXNotExists: return "Can't set the series view's X-axis, because the specified axis isn't the primary X-axis of the chart's diagram, or isn't the primary axis at all.";
+                case ChartStringId.SeriesViewAxisYNotExists: return "Can't set the series view's Y-axis, because the specified axis isn't the primary Y-axis of the chart's diagram, or isn't the primary axis at all.";
                 case ChartStringId.SeriesPointRelationParentOwnerError: return "Owner of the parent series point can't be null and must be of the Series type.";
                 case ChartStringId.SeriesPointRelationSeriesViewError: return "This series view doesn't support relations.";
                 case ChartStringId.SeriesPointRelationChildOwnerError: return "Owner of the child series point can't be null and must be of the Series type.";
@@ -195,7 +194,7 @@ namespace ConsultantPrj.Business
                 case ChartStringId.UnregisteredPageRegisteringError: return "The page can't be registered in the unregistered group";
                 case ChartStringId.UnregisteredPageAlreadyDeleted: return "This page was already unregistered.";
                 case ChartStringId.UnregisteredGroupAlreadyDeleted: return "This group was already unregistered.";
-                case ChartStringId.WizardPageAbstractExceptionMessage: return "The {0} is abstract: return  and so an object of this type can't be instantiated and added as a wizard page.";
+                case ChartStringId.WizardPageAbstractExceptionMessage: return "The {0} is abstract, and so an object of this type can't be instantiated and added as a wizard page.";
                 case ChartStringId.WizardPageNotSupportedExceptionMessage: return "The {0} must be inherited from the {1} class.";
                 case ChartStringId.WizardPageAlreadyRegisteredExceptionMessage: return "The page of the {0} type is already registered. You can't add more than one page of a particular type.";
                 case ChartStringId.WizardPagesGroupAlreadyRegisteredExceptionMessage: return "The group with the {0} name is already registered.";
@@ -204,34 +203,34 @@ namespace ConsultantPrj.Business
                 case ChartStringId.OrderArrayContainsTheSameElementExceptionMessage: return "The same element is repeated several times in the order array.";
                 case ChartStringId.ObjectIsNotAChart: return "The specified object isn't a ChartControl.";
                 case ChartStringId.ControlDoesNotContainChart: return "This control doesn't contain the specified chart.";
-                case ChartStringId.ChartControlOrChartIsNotFoundExceptionMessage: return "The ChartControl isn't found: return  or there are several charts on this control. To solve the problem: return  you should handle the WizardPage.InitializePage event and manually specify the chart.";
+                case ChartStringId.ChartControlOrChartIsNotFoundExceptionMessage: return "The ChartControl isn't found, or there are several charts on this control. To solve the problem, you should handle the WizardPage.InitializePage event and manually specify the chart.";
                 case ChartStringId.ExistingViewTypeExceptionMessage: return "The specified view type is already present in the collection.";
-                case ChartStringId.EmptyViewsExceptionMessage: return "You can't add any view type in this collection: return  because at least one view type must be available in the Wizard.";
-                case ChartStringId.HitTestIsNotSupported3DExceptionMessage: return "Hit testing for 3D Chart Types isn't supported. So: return  this method is supported for 2D Chart Types only.";
+                case ChartStringId.EmptyViewsExceptionMessage: return "You can't add any view type in this collection, because at least one view type must be available in the Wizard.";
+                case ChartStringId.HitTestIsNotSupported3DExceptionMessage: return "Hit testing for 3D Chart Types isn't supported. So, this method is supported for 2D Chart Types only.";
                 case ChartStringId.ChartAppearancesDontContainAppearanceExceptionMessage: return "The chart doesn't contain an appearance with the {0} name.";
                 case ChartStringId.ViewTypeMessage: return "the view type";
                 case ChartStringId.ArgumentScaleTypeMessage: return "the argument scale type";
                 case ChartStringId.ValueScaleTypeMessage: return "the value scale type";
-                case ChartStringId.SeriesPointNotFromCollectionExceptionMessage: return "The specified series point doesn't belong to the current Pie series views' collection of series points: return  and so it can't be added to the collection of exploded points.";
-                case ChartStringId.SeriesPointNotFromCollectionWhenSeriesTemplateIsUsedExceptionMessage: return "Since the current Pie series view displays the series created using a series template: return  the specified series point can't be added to the collection of exploded points. You need to use another Explode Mode instead.";
-                case ChartStringId.SeriesPointNotFromCollectionWhenSeriesTemplateIsUsedExplodedExceptionMessage: return "Since the current Pie series view displays the series created using a series template: return  the specified series point can't be removed from the collection of exploded points. You need to use another Explode Mode instead.";
+                case ChartStringId.SeriesPointNotFromCollectionExceptionMessage: return "The specified series point doesn't belong to the current Pie series views' collection of series points, and so it can't be added to the collection of exploded points.";
+                case ChartStringId.SeriesPointNotFromCollectionWhenSeriesTemplateIsUsedExceptionMessage: return "Since the current Pie series view displays the series created using a series template, the specified series point can't be added to the collection of exploded points. You need to use another Explode Mode instead.";
+                case ChartStringId.SeriesPointNotFromCollectionWhenSeriesTemplateIsUsedExplodedExceptionMessage: return "Since the current Pie series view displays the series created using a series template, the specified series point can't be removed from the collection of exploded points. You need to use another Explode Mode instead.";
                 case ChartStringId.SeriesViewExplodedDistancePercentage366: return "The exploded distance percentage value should be greater than 0.";
                 case ChartStringId.PieBaseColorNumberExceptionMessage: return "The palette base color number should be greater than or equal to 0 and less than or equal to the total number of palette colors.";
-                case ChartStringId.SeriesControllerSeriesPointsAreNotAvailableWhenChartIsBoundEx: return "You can't manually change this series point collection: return  because a chart is bound to data.";
-                case ChartStringId.SeriesPointArgumentsAreNotAvailableWhenChartIsBoundEx: return "You can't manually change the series point's argument: return  because a chart is bound to data.";
-                case ChartStringId.SeriesPointValuesAreNotAvailableWhenChartIsBoundEx: return "You can't manually change the series point's value: return  because a chart is bound to data.";
+                case ChartStringId.SeriesControllerSeriesPointsAreNotAvailableWhenChartIsBoundEx: return "You can't manually change this series point collection, because a chart is bound to data.";
+                case ChartStringId.SeriesPointArgumentsAreNotAvailableWhenChartIsBoundEx: return "You can't manually change the series point's argument, because a chart is bound to data.";
+                case ChartStringId.SeriesPointValuesAreNotAvailableWhenChartIsBoundEx: return "You can't manually change the series point's value, because a chart is bound to data.";
                 case ChartStringId.InvalidAngleValuesExceptionMessage: return "The start angle value should be greater than or equal to -360 and less than or equal to 360 degrees.";
                 case ChartStringId.PolarXAxisCantChangeRange: return "The range of a polar X-axis can't be changed.";
                 case ChartStringId.PolarXAxisCantChangeGridSpacing: return "The grid spacing of a polar X-axis can't be changed.";
-                case ChartStringId.ExplodedPointFilterScaleTypeIncompatibility: return "{0} argument scale type cannot be specified: return  because the existing exploded point filters don't correspond to it.";
+                case ChartStringId.ExplodedPointFilterScaleTypeIncompatibility: return "{0} argument scale type cannot be specified, because the existing exploded point filters don't correspond to it.";
                 case ChartStringId.InvalidHoleRadiusExceptionMessage: return "The doughnut hole percentage should be greater than or equal to 0 and less than or equal to 100.";
                 case ChartStringId.InvalidTensionExceptionMessage: return "The line tension percentage should be greater than or equal to 0 and less than or equal to 100.";
-                case ChartStringId.NoVisibleSeriesToRepresentExceptionMessage: return "There are no visible series to represent in a chart.\nTry to add new series: return  or make sure that\nat least one of them is visible.";
-                case ChartStringId.FileDamagedOrUnsupportedExceptionMessage: return "The specified XML file can't be opened: return \nbecause it is either not a supported file type: return \nor because the file has been damaged.";
+                case ChartStringId.NoVisibleSeriesToRepresentExceptionMessage: return "There are no visible series to represent in a chart.\nTry to add new series, or make sure that\nat least one of them is visible.";
+                case ChartStringId.FileDamagedOrUnsupportedExceptionMessage: return "The specified XML file can't be opened,\nbecause it is either not a supported file type,\nor because the file has been damaged.";
                 case ChartStringId.PaneWeightExceptionMessage: return "The weight of the pane should be greater than 0.";
                 case ChartStringId.PaneDistanceExceptionMessage: return "The distance between the panes should be greater than or equal to 0.";
-                case ChartStringId.CantExecuteActionPropertiesDontContainPanes: return "Assign this pane to the Series.View.Pane property: return \nto show a series on this pane";
-                case ChartStringId.CantExecuteActionSeriesDontAssignedPane: return "Assign this pane to the\nSeries.View.Pane property: return \nto show a series on this pane";
+                case ChartStringId.CantExecuteActionPropertiesDontContainPanes: return "Assign this pane to the Series.View.Pane property,\nto show a series on this pane";
+                case ChartStringId.CantExecuteActionSeriesDontAssignedPane: return "Assign this pane to the\nSeries.View.Pane property,\nto show a series on this pane";
                 case ChartStringId.PaneSizeInPixelsError: return "The pane's size in pixels should be greater than or equal to 0.";
                 case ChartStringId.TopNValueCountError: return "The top N values count should be greater than 0.";
                 case ChartStringId.TopNThresholdValueError: return "The top N threshold value should be greater than 0.";
@@ -257,7 +256,7 @@ namespace ConsultantPrj.Business
                 case ChartStringId.HT_ClearDataSource: return "Clear Data Source";
                 case ChartStringId.HT_ClearDataSourceRun: return "Clear the chart's datasource.";
                 case ChartStringId.HT_DataSnapShot: return "Data Snapshot";
-                case ChartStringId.HT_DataSnapShotRun: return "Copy all the data from the bound datasource to the chart: return  and then unbind the chart.";
+                case ChartStringId.HT_DataSnapShotRun: return "Copy all the data from the bound datasource to the chart, and then unbind the chart.";
                 case ChartStringId.HT_Series: return "Series...";
                 case ChartStringId.HT_SeriesRun: return "Open the Series Collection Editor.";
                 case ChartStringId.HT_ResetLegendPointOptions: return "Reset legend point options";
@@ -265,7 +264,7 @@ namespace ConsultantPrj.Business
                 case ChartStringId.HT_Palettes: return "Palettes...";
                 case ChartStringId.HT_PalettesRun: return "Open the Palettes Editor.";
                 case ChartStringId.HT_RunWizard: return "Run Wizard...";
-                case ChartStringId.HT_RunWizardRun: return "Run the Chart Wizard: return  which allows the properties of the chart to be edited.";
+                case ChartStringId.HT_RunWizardRun: return "Run the Chart Wizard, which allows the properties of the chart to be edited.";
                 case ChartStringId.HT_Save: return "Save...";
                 case ChartStringId.HT_SaveRun: return "Save a chart to an XML file.";
                 case ChartStringId.HT_Load: return "Load...";
@@ -273,9 +272,9 @@ namespace ConsultantPrj.Business
                 // The line breaks here wrap the message into three short lines, because it is
                 // shown inside the chart area.
                 case ChartStringId.PositiveValueExceptionMessage: return "This view can't represent negative\nvalues. All values must be either greater\nthan or equal to zero.";
-                // This pattern joins three values for a legend item. The colons, spaces and "pt"
+                // This pattern joins three values for a legend item. The commas, spaces and "pt"
                 // between the placeholders appear exactly as written around each value.
-                case ChartStringId.LegendPointOptionsTextPattern: return "{0}: return  {1}pt: return  {2}";
+                case ChartStringId.LegendPointOptionsTextPattern: return "{0}, {1}pt, {2}";
                 case ChartStringId.Designer_SeriesChanged: return "Series changed";
                 case ChartStringId.Designer_DataFiltersChanged: return "DataFilters changed";
                 case ChartStringId.Designer_TitlesChanged: return "Chart titles changed";
@@ -340,9 +339,9 @@ namespace ConsultantPrj.Business
                 case ChartStringId.WizardPageLegendName: return "Legend";
                 case ChartStringId.WizardPagePointsName: return "Points";
                 case ChartStringId.DataBindingPageName: return "Series Binding";
-                case ChartStringId.WizardPageViewDescription: return "Choose a chart type you want to use. To filter chart types by their groups: return  use the values in the drop-down box.";
-                case ChartStringId.WizardPageAppearanceDescription: return "Choose a palette to color series or their data points. Also choose the style: return  which specifies the chart's appearance depending on the current palette.";
-                case ChartStringId.WizardPageSeriesDescription: return "Create required series of points to be displayed in the chart: return  and customize their primary properties.";
+                case ChartStringId.WizardPageViewDescription: return "Choose a chart type you want to use. To filter chart types by their groups, use the values in the drop-down box.";
+                case ChartStringId.WizardPageAppearanceDescription: return "Choose a palette to color series or their data points. Also choose the style, which specifies the chart's appearance depending on the current palette.";
+                case ChartStringId.WizardPageSeriesDescription: return "Create required series of points to be displayed in the chart, and customize their primary properties.";
                 case ChartStringId.WizardPageDataDescription: return "Use the Points tab to manually enter data points. Or use other tabs to bind each series to a datasource or auto-created series from a datasource.";
                 case ChartStringId.WizardPageChartDescription: return "Customize the chart's properties.";
                 case ChartStringId.WizardPageDiagramDescription: return "Customize the diagram's properties.";
@@ -478,11 +477,11 @@ namespace ConsultantPrj.Business
                 case ChartStringId.PrimaryAxisXMessage: return "PrimaryAxisX";
                 case ChartStringId.PrimaryAxisYMessage: return "PrimaryAxisY";
                 case ChartStringId.PrimaryAxisCannotBeRemovedCaption: return "Illegal Operation";
-                case ChartStringId.PrimaryAxisCannotBeRemovedMessage: return "The primary axis can't be deleted. If you want to hide it: return  set its Visible property to false.";
+                case ChartStringId.PrimaryAxisCannotBeRemovedMessage: return "The primary axis can't be deleted. If you want to hide it, set its Visible property to false.";
                 case ChartStringId.DefaultPaneCannotBeRemoved: return "The default pane can't be deleted.";
                 case ChartStringId.PrintingModeNoneDescription: return "None (a chart is printed with the size identical to that shown\non the form";
                 case ChartStringId.PrintingModeStretchDescription: return "Stretch (a chart is stretched or shrunk to fit the page\non which it is printed";
-                case ChartStringId.PrintingModeZoomDescription: return "Zoom (a chart is resized proportionally (without clipping: return \nso that it best fits the page on which it is printed";
+                case ChartStringId.PrintingModeZoomDescription: return "Zoom (a chart is resized proportionally (without clipping,\nso that it best fits the page on which it is printed";
                 case ChartStringId.PaletteEditor_AllColors: return "All Colors";
                 case ChartStringId.PaletteEditor_ColorItem: return "Color {0}";
                 case ChartStringId.DefaultPaneName: return "Default Pane";
@@ -503,10 +502,10 @@ namespace ConsultantPrj.Business
                 case ChartStringId.SummaryFunction: return "Summary Function";
                 case ChartStringId.Visible: return "Visible";
                 case ChartStringId.PanesDataMember: return "Panes";
-                // This is the fallback for every id without its own case. It returns the enum
-                // member name, so such a text appears as an English identifier rather than a
-                // translation. Adding a case for an id replaces its fallback text.
-                default: return id.ToString();
+                // This is the fallback for every id without its own case. It returns the base
+                // localizer's English text rather than a translation. Adding a case for an id
+                // replaces its fallback text.
+                default: return base.GetLocalizedString(id);
             }
         }
     }

@@ -26,8 +26,8 @@ namespace ConsultantPrj.Business
         }
 
         /// <summary>
-        /// Maps one identifier to its display text. It never returns null: an identifier without a
-        /// case falls to the default branch and gets its enum name.
+        /// Maps one identifier to its display text. An identifier without a case falls to the
+        /// default branch and gets the base localizer's text.
         /// </summary>
         public override string GetLocalizedString(DevExpress.DashboardCommon.Localization.DashboardStringId id)
         {
@@ -125,7 +125,7 @@ namespace ConsultantPrj.Business
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.DateTimeTodayFormat:
                     return "ف{0}";
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.DateTimeYesterdayFormat:
-                    return "ف ف";
+                    return "ف {0}";
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.DashboardItemTypeNameDashboard:
                     return "داشبورد";
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.DashboardItemTypeNameCard:
@@ -229,7 +229,7 @@ namespace ConsultantPrj.Business
                     // Format strings here follow .NET composite formatting. Removing a placeholder
                     // drops that argument silently. Adding a higher index than the caller passes
                     // makes String.Format throw a FormatException at display time.
-                    return " , {0}";
+                    return "{0}, {1}";
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.MinAndMaxValuesFormat:
                     // Two arguments fill this text: with 10 and 20 it renders as " 10 - 20". The
                     // leading space is part of the returned text.
@@ -629,11 +629,11 @@ namespace ConsultantPrj.Business
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.FormatStringNumericGeometricMean:
                     return "میانگین";
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.FormatStringNumericMax:
-                    return "تعداد";
-                case DevExpress.DashboardCommon.Localization.DashboardStringId.FormatStringNumericMin:
                     return "حداکثر";
-                case DevExpress.DashboardCommon.Localization.DashboardStringId.FormatStringNumericPercntTemplate:
+                case DevExpress.DashboardCommon.Localization.DashboardStringId.FormatStringNumericMin:
                     return "حداقل";
+                case DevExpress.DashboardCommon.Localization.DashboardStringId.FormatStringNumericPercntTemplate:
+                    return "درصد";
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.FormatStringNumericPercntWeightedTemplate:
                     return "مجموع";
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.FormatStringNumericTemplate:
@@ -649,10 +649,10 @@ namespace ConsultantPrj.Business
                     return "";
                 case DevExpress.DashboardCommon.Localization.DashboardStringId.FormatStringNumericPercntCountTemplate:
                     return "";
-                // The fallback is the enum member name, for example "GrandTotal" if that case were
-                // removed. This keeps unlisted texts readable instead of blank.
+                // The fallback is the base localizer's text. This keeps unlisted texts readable
+                // instead of blank.
                 default:
-                    return id.ToString();
+                    return base.GetLocalizedString(id);
             }
         }
     }

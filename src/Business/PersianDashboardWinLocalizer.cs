@@ -21,8 +21,7 @@ namespace ConsultantPrj.Business
         }
         /// <summary>
         /// Maps one text identifier to its Persian display text. Every id listed returns a fixed
-        /// literal. Any other id falls through to the enum name at the end, never to the base
-        /// class's English text.
+        /// literal. Any other id falls through to the base class's English text at the end.
         /// </summary>
         public override string GetLocalizedString(DashboardWinStringId id)
         {
@@ -255,7 +254,7 @@ namespace ConsultantPrj.Business
                     }
                 case (DashboardWinStringId)600:
                     {
-                        return "قرار دادن عکس در گوشه بالای سمت چپ داشبورد آیتم";
+                        return "قرار دادن عکس در گوشه بالای سمت راست داشبورد آیتم";
                     }
                 case (DashboardWinStringId)1227:
                     {
@@ -4566,10 +4565,8 @@ namespace ConsultantPrj.Business
                         return "به روز رسانی داشبورد بر اساس آخرین تغییرات";
                     }
             }
-            // The fallback for any id with no case above. Enum.ToString gives the member name, for
-            // example the name of the identifier, or just the decimal number when the value has no
-            // named member. So untranslated text is never null and never empty.
-            return id.ToString();
+            // The fallback for any id with no case above: the base class's English text.
+            return base.GetLocalizedString(id);
         }
     }
 }

@@ -26,8 +26,8 @@ namespace ConsultantPrj.Business
         /// </summary>
         public override string GetLocalizedString(StringId id)
         {
-            // Any id without a case falls through to the default at the bottom and gets an empty
-            // string, not the library's built-in text.
+            // Any id without a case falls through to the default at the bottom and gets the
+            // library's built-in text.
             switch (id)
             {
                 case StringId.ActionButtonAction: return "اعمال";
@@ -193,7 +193,7 @@ namespace ConsultantPrj.Business
                 case StringId.FilterCriteriaToStringFunctionAtn: return "Atn";
                 case StringId.FilterCriteriaToStringFunctionAtn2: return "Atn2";
                 case StringId.FilterCriteriaToStringFunctionBigMul: return "Big Mul";
-                case StringId.FilterCriteriaToStringFunctionCeiling: return "رند به پایین";
+                case StringId.FilterCriteriaToStringFunctionCeiling: return "رند به بالا";
                 case StringId.FilterCriteriaToStringFunctionChar: return "Char";
                 case StringId.FilterCriteriaToStringFunctionCharIndex: return "Char index";
                 // The trailing whitespace after this statement is outside the string and has no
@@ -214,7 +214,7 @@ namespace ConsultantPrj.Business
                 case StringId.FilterCriteriaToStringFunctionDateDiffYear: return "اختلاف تاریخ به سال";
                 case StringId.FilterCriteriaToStringFunctionEndsWith: return "پایان با";
                 case StringId.FilterCriteriaToStringFunctionExp: return "Exp";
-                case StringId.FilterCriteriaToStringFunctionFloor: return "گردگردن به بالا";
+                case StringId.FilterCriteriaToStringFunctionFloor: return "گردگردن به پایین";
                 case StringId.FilterCriteriaToStringFunctionGetDate: return "برگرداندن تاریخ";
                 case StringId.FilterCriteriaToStringFunctionGetDay: return "برگرداندن روز";
                 case StringId.FilterCriteriaToStringFunctionGetDayOfWeek: return "برگرداندن روز هفته";
@@ -463,7 +463,7 @@ namespace ConsultantPrj.Business
                 case StringId.LookUpEditValueIsNull: return "مقداری انتخاب نشده است";
                 case StringId.Dlg_FormatRule_AboveAverage: return "بالای میانگین";
                 case StringId.Dlg_FormatRule_AllCells: return "(همه)";
-                case StringId.Dlg_FormatRule_Bottom: return "بالا";
+                case StringId.Dlg_FormatRule_Bottom: return "پایین";
                 case StringId.Dlg_FormatRule_Bottom_CutLowest: return "زیر";
                 case StringId.Dlg_FormatRule_Bottom_CutLowestAndEqual: return "مساوی یا بالا";
                 case StringId.Dlg_FormatRule_Bottom_Lowest: return "مساوی یا زیر";
@@ -529,7 +529,7 @@ namespace ConsultantPrj.Business
                 case StringId.Dlg_FilterEditor_Val_ThisYear_BeforeThisYearKind: return "ماقبل امسال";
                 case StringId.Dlg_FilterEditor_Val_ThisYear_MonthKind: return "این ماه";
                 case StringId.Dlg_FilterEditor_Val_ThisYear_WeekKind: return "این هفته";
-                case StringId.Dlg_FilterEditor_Val_ThisYear_YearKind: return "امروز";
+                case StringId.Dlg_FilterEditor_Val_ThisYear_YearKind: return "امسال";
                 case StringId.Dlg_FilterEditor_Val_Tomorrow: return "فردا";
                 case StringId.Dlg_FilterEditor_Val_Yesterday: return "دیروز";
                 case StringId.Dlg_IconSet_BarItem_Delete: return "حذف قاعده";
@@ -584,7 +584,7 @@ namespace ConsultantPrj.Business
                 case StringId.NavigatorEndEditButtonHint: return "پایان ویرایش";
                 case StringId.NavigatorFirstButtonHint: return "اول";
                 case StringId.NavigatorLastButtonHint: return "آخر";
-                case StringId.NavigatorNextButtonHint: return "آخر";
+                case StringId.NavigatorNextButtonHint: return "بعد";
                 case StringId.NavigatorNextPageButtonHint: return "صفحه بعد";
                 case StringId.NavigatorPreviousButtonHint: return "قبل";
                 case StringId.NavigatorPreviousPageButtonHint: return "صفحه قبل";
@@ -704,10 +704,9 @@ namespace ConsultantPrj.Business
                 case StringId.XtraMessageBoxOkButtonText: return "تایید";
                 case StringId.XtraMessageBoxRetryButtonText: return "تلاش مجدد";
                 case StringId.XtraMessageBoxYesButtonText: return "بله";
-                // Ids without a case, including any added to StringId later, return an empty
-                // string. The control then shows blank text instead of the library's default
-                // English wording.
-                default: return "";
+                // Ids without a case, including any added to StringId later, return the library's
+                // default English wording.
+                default: return base.GetLocalizedString(id);
             }
         }
         #endregion

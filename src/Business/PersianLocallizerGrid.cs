@@ -272,9 +272,8 @@ namespace ConsultantPrj.Business
 		return "خطا";
 				case (GridStringId)63: return "شرایط فرمت دهی ستون";
 				default:
-					// Any id without a case returns its enum name, so MenuFooterNone would show as
-					// "MenuFooterNone". An integer with no named member shows as its digits.
-					return id.ToString();
+					// Any id without a case returns the base localizer's default wording.
+					return base.GetLocalizedString(id);
 			}
 		}
 	}

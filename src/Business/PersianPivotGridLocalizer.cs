@@ -238,11 +238,9 @@ namespace ConsultantPrj.Business
                 case PivotGridStringId.TrendGoingUp: return "بالا رفتن";
                 case PivotGridStringId.TrendNoChange: return "عدم تغییر";
                 case PivotGridStringId.ValueError: return "خطا";
-                // Ids with no case here return the enum member's name, for example
-                // "PopupMenuShowFieldList", rather than the library's built-in English text. A
-                // newly added PivotGridStringId therefore shows its identifier until a case is
-                // written for it.
-                default: return id.ToString();
+                // Ids with no case here return the library's built-in English text. A newly added
+                // PivotGridStringId therefore shows that text until a case is written for it.
+                default: return base.GetLocalizedString(id);
             }
         }
     }
