@@ -110,8 +110,8 @@ namespace ConsultantPrj
 			cmd.Parameters.Add("@CustomerMessage", SqlDbType.NVarChar, 4000).Value = txtCustomerMessage.Text;
 
 			conn.Open();
-			cmd.ExecuteNonQuery();
-			conn.Close();
+			try { cmd.ExecuteNonQuery(); }
+			finally { conn.Close(); }
 			Response.Redirect("CustomerHandelingList.aspx");
 		}
 

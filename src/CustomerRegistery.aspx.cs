@@ -212,9 +212,10 @@ namespace ConsultantPrj
                 cmd.Parameters.Add("@CID", SqlDbType.NVarChar, 400).Value = Request.QueryString["ID"];
             }
 
+            string NewID;
             con.Open();
-            string NewID = cmd.ExecuteScalar().ToString();
-            con.Close();
+            try { NewID = cmd.ExecuteScalar().ToString(); }
+            finally { con.Close(); }
 
             if (NewID != "0")
             {
@@ -227,8 +228,8 @@ namespace ConsultantPrj
                         cmd2.Parameters.AddWithValue("@PackageID", item.Value.ToString());
                         cmd2.Parameters.AddWithValue("@CustomerID", NewID);
                         con.Open();
-                        cmd2.ExecuteNonQuery();
-                        con.Close();
+                        try { cmd2.ExecuteNonQuery(); }
+                        finally { con.Close(); }
                     }
                 }
                 clearForm();

@@ -75,9 +75,10 @@ namespace ConsultantPrj.Business
             SqlConnection con = new SqlConnection(GETConStr());
             SqlCommand cmd = new SqlCommand("SELECT Count(1)  FROM [calvotix_Consultant].[calvotix_admin].[tblMessages]  where seen=0 and  whoSend =0 and  [CustomerID]=@customerID", con);
             cmd.Parameters.AddWithValue("@customerID", customerID);
+            string messcnt;
             con.Open();
-            string messcnt = cmd.ExecuteScalar().ToString();
-            con.Close();
+            try { messcnt = cmd.ExecuteScalar().ToString(); }
+            finally { con.Close(); }
 
             return messcnt;
 
@@ -210,8 +211,8 @@ namespace ConsultantPrj.Business
                 // Fill opens and closes the connection by itself, but ExecuteNonQuery needs it
                 // opened explicitly.
                 con.Open();
-                cmd1.ExecuteNonQuery();
-                con.Close();
+                try { cmd1.ExecuteNonQuery(); }
+                finally { con.Close(); }
             }
             return dt;
         }
@@ -240,9 +241,10 @@ namespace ConsultantPrj.Business
             SqlCommand cmd = new SqlCommand($@"SELECT count(*)  FROM [calvotix_Consultant].[dbo].[tblQuestionnaireHeaderResult] where CustomerID = @CID and PackageID = @PID", con);
             cmd.Parameters.AddWithValue("@CID", CID);
             cmd.Parameters.AddWithValue("@PID", PID);
+            int messcnt;
             con.Open();
-            int messcnt = (int)cmd.ExecuteScalar();
-            con.Close();
+            try { messcnt = (int)cmd.ExecuteScalar(); }
+            finally { con.Close(); }
             if (messcnt == 0) {
                 return false;
             }

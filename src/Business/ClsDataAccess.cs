@@ -46,9 +46,8 @@ namespace ConsultantPrj.Business
             vSqlCommand = new System.Data.SqlClient.SqlCommand(query, vSqlConnection);
             vSqlCommand.CommandTimeout = 200;
             openConnection();
-            object obj = vSqlCommand.ExecuteScalar();
-            closeConnection();
-            return obj;
+            try { return vSqlCommand.ExecuteScalar(); }
+            finally { closeConnection(); }
         }
 
         //Execute Insert/Update/Delete Query and return effected rows
@@ -56,9 +55,8 @@ namespace ConsultantPrj.Business
         {
             vSqlCommand = new System.Data.SqlClient.SqlCommand(query, vSqlConnection);
             openConnection();
-            int n = vSqlCommand.ExecuteNonQuery();
-            closeConnection();
-            return n;
+            try { return vSqlCommand.ExecuteNonQuery(); }
+            finally { closeConnection(); }
         }
 
         //Execute Select Statement With Procedure
@@ -72,8 +70,8 @@ namespace ConsultantPrj.Business
 
             vSqlDataAdapter = new System.Data.SqlClient.SqlDataAdapter(vSqlCommand);
             System.Data.DataTable result = new System.Data.DataTable();
-            vSqlDataAdapter.Fill(result);
-            closeConnection();
+            try { vSqlDataAdapter.Fill(result); }
+            finally { closeConnection(); }
             return result;
         }
 
@@ -85,7 +83,8 @@ namespace ConsultantPrj.Business
             vSqlCommand.CommandTimeout = 12000;
             vSqlCommand.CommandType = System.Data.CommandType.StoredProcedure;
             vSqlCommand.Parameters.AddRange(parameters);
-            vSqlCommand.ExecuteNonQuery();
+            try { vSqlCommand.ExecuteNonQuery(); }
+            finally { closeConnection(); }
         }
 
         //Open Database Connection
