@@ -403,13 +403,13 @@ namespace ConsultantPrj.Business
 
             SqlConnection con = new SqlConnection(GETConStr());
             // Lists customers whose follow-up review is due. A customer is due when the days since
-            // InvestigationDate exceed the period's investigationPeriodDays. A customer with no
+            // its latest InvestigationDate exceed the period's investigationPeriodDays. A customer with no
             // investigation row gets 2000-01-01 as the date, so it is always listed.
             SqlDataAdapter da = new SqlDataAdapter(@"SELECT distinct A.[ID],[CompanyName],[CompanyOwner],isnull(MsgCnt ,0) MsgCnt,R.RoleName
 	                        FROM [calvotix_Consultant].[dbo].[tblCustomer] A 
 							join [calvotix_Consultant].[calvotix_admin].[tblRoleUsers] UR on A.UserID=UR.UserID
 							join [calvotix_Consultant].[calvotix_admin].[tblRole] R on R.id=UR.RoleID
-	                        left join [calvotix_Consultant].[dbo].[tblCustomerInvestigation] B on A.ID=B.CustomerID 
+	                        left join (SELECT max([InvestigationDate]) InvestigationDate,CustomerID  FROM [calvotix_Consultant].[dbo].[tblCustomerInvestigation] group by CustomerID)B on A.ID=B.CustomerID 
 	                        left join (SELECT Count(1) MsgCnt,CustomerID  FROM [calvotix_Consultant].[calvotix_admin].[tblMessages]  where seen=0 and  whoSend =1 group by CustomerID)Z on A.iD=Z.CustomerID
 	                        join [calvotix_Consultant].[dbo].tblInvestigationPeriod C on A.investigationPeriodID=C.investigationPeriodID
 	                        where   isnull(A.[IsActive],1)=1 and  isnull(A.[IsDeleted],0)=0 and R.RoleName = 'Customer'

@@ -32,6 +32,8 @@ public class CustomerHandlingTests(App app) : IClassFixture<App>
 
         Assert.Equal("CustomerHandelingList.aspx", list.Name);
         Assert.DoesNotContain(list.Grid("GridView1"), r => r.Cells[0] == "5");
+        var (_, again) = await Register("3", Today(), "بررسی دوباره"); // its earlier review, 45 days ago, stays past the period
+        Assert.DoesNotContain(again.Grid("GridView1"), r => r.Cells[0] == "3");
         var info = await admin.Get("CustomerInfo.aspx?ID=5");
         var review = Assert.Single(info.Grid("GridView1"));
         Assert.Contains(Today(), review.Cells);
