@@ -21,10 +21,11 @@ namespace ConsultantPrj
 			return "Hello World";
 		}
 
-		[System.Web.Services.WebMethod]
+		[System.Web.Services.WebMethod(EnableSession = true)]
 		[ScriptMethod(ResponseFormat = ResponseFormat.Json)]
 		public void SendMessage(string MessageText, string LCustomerID, string whosend)
 		{
+			CheckUser(LCustomerID, whosend);
 			PersianCalendar pc = new PersianCalendar();
 			var now = DateTime.Now;
 
@@ -32,10 +33,11 @@ namespace ConsultantPrj
 			ClsBusinesss.SendMessage(LCustomerID, MessageText, shamsiDate, whosend);
 		}
 
-		[System.Web.Services.WebMethod]
+		[System.Web.Services.WebMethod(EnableSession = true)]
 		[ScriptMethod(ResponseFormat = ResponseFormat.Json)]
 		public List<Message> Getmessage(string LCustomerID, string whosend)
 		{
+			CheckUser(LCustomerID, whosend);
 			var res = ClsBusinesss.Getmessage(LCustomerID, whosend);
 
 			List<Message> mes = new List<Message>();
@@ -47,5 +49,15 @@ namespace ConsultantPrj
 			return mes;
 		}
 
+		// The signed-in admin reaches every customer's messages as whosend 0, a customer its own alone as whosend 1.
+		private void CheckUser(string LCustomerID, string whosend)
+		{
+			System.Data.DataRow cInfo = (System.Data.DataRow)Session["companyinfo"];
+			bool admin = cInfo != null && cInfo["RoleName"].ToString() == "admin";
+			if (cInfo == null || (!admin && cInfo["ID"].ToString() != LCustomerID) || whosend != (admin ? "0" : "1"))
+			{
+				throw new UnauthorizedAccessException();
+			}
+		}
 	}
 }

@@ -43,12 +43,18 @@ public sealed class Browser : IDisposable
     /// <summary>A JSON call as the pages' script sends it; returns the result's "d".</summary>
     public async Task<JsonElement> Json(string url, object data)
     {
-        var content = new StringContent(JsonSerializer.Serialize(data), Encoding.UTF8);
-        content.Headers.ContentType = MediaTypeHeaderValue.Parse("application/json; charset=utf-8");
-        using var response = await http.PostAsync(url, content);
+        using var response = await JsonCall(url, data);
         var text = await response.Content.ReadAsStringAsync();
         Assert.True(response.IsSuccessStatusCode, $"{url}: {(int)response.StatusCode}\n{text}");
         return JsonDocument.Parse(text).RootElement.GetProperty("d").Clone();
+    }
+
+    /// <summary>A JSON call as the pages' script sends it, whatever its status.</summary>
+    public Task<HttpResponseMessage> JsonCall(string url, object data)
+    {
+        var content = new StringContent(JsonSerializer.Serialize(data), Encoding.UTF8);
+        content.Headers.ContentType = MediaTypeHeaderValue.Parse("application/json; charset=utf-8");
+        return http.PostAsync(url, content);
     }
 
     static async Task<Page> Read(Task<HttpResponseMessage> request)
