@@ -317,7 +317,8 @@ BEGIN
                CASE WHEN R.QHR_ID = @LastQHID THEN N'آخرین ارزیابی' ELSE N'ارزیابی قبلی' END CTYPESNAME,
                Q.QuestionCategory QUESTIONCATEGORY, Q.QuestionText QTEXT, CONVERT(float, R.Score) SCORE, R.QHR_ID
         FROM dbo.tblQuestionnaireResult R JOIN dbo.tblQuestionnaireQuestion Q ON Q.QuestionID = R.QuestionID
-        WHERE R.QHR_ID = @LastQHID OR (@PervQHID > 0 AND R.QHR_ID = @PervQHID)
+        WHERE R.QHR_ID = @LastQHID
+           OR (@PervQHID > 0 AND R.QHR_ID = @PervQHID AND R.QHR_ID IN (SELECT ID FROM dbo.tblQuestionnaireHeaderResult WHERE CustomerID = @CustomerID))
         UNION ALL
         SELECT 3, CASE @zonetype WHEN 'G' THEN N'میانگین هم‌گروه‌ها' WHEN 'P' THEN N'میانگین استان' ELSE N'میانگین همه' END,
                Q.QuestionCategory, Q.QuestionText, CONVERT(float, R.Score), -1

@@ -74,13 +74,13 @@ namespace ConsultantPrj
 
 
         //=================================================================
-        [WebMethod()]
+        [WebMethod(EnableSession = true)]
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public static List<GraphDataNew> GetchartData(int CID, int prevQHID, string avgtype, string zonetype, string QCat)
         {
+            CID = int.Parse(((DataRow)HttpContext.Current.Session["companyinfo"])["ID"].ToString());
             System.Data.DataTable dt = ClsBusinesss.GetchartData(CID, prevQHID, avgtype, zonetype, QCat);
             List<GraphDataNew> listDT = new List<GraphDataNew>();
-            CID = int.Parse(CustomerID2);
             foreach (DataRow dr in dt.Rows)
             {
                 listDT.Add(new GraphDataNew

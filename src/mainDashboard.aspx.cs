@@ -14,7 +14,7 @@ namespace ConsultantPrj
 {
     public partial class mainDashboard : System.Web.UI.Page
     {
-        public static string CustomerID;
+        public string CustomerID;
         protected void Page_Load(object sender, EventArgs e)
         {
             if (!IsPostBack)
@@ -89,14 +89,14 @@ namespace ConsultantPrj
 
 
         #region simpledata
-        [WebMethod]
+        [WebMethod(EnableSession = true)]
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public static List<GraphDataNew> GetchartData(int CID, int prevQHID, string avgtype, string zonetype, string QCat)
         {
+            CID = Int32.Parse(((DataRow)System.Web.HttpContext.Current.Session["companyinfo"])["ID"].ToString());
             DataTable dt = ClsBusinesss.GetchartData(CID, prevQHID, avgtype, zonetype, QCat);
             List<GraphDataNew> retVal = new List<GraphDataNew>();
 
-            CID = Int32.Parse(CustomerID);
             foreach (DataRow row in dt.Rows)
             {
                 {

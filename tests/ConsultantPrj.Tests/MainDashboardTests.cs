@@ -52,4 +52,18 @@ public class MainDashboardTests(App app) : IClassFixture<App>
         Assert.All(latest, r => Assert.Equal(2, r.GetProperty("QHR_ID").GetInt32()));
         Assert.Contains(rows.EnumerateArray(), r => r.GetProperty("CTYPES").GetInt32() == 3 && r.GetProperty("CTYPESNAME").GetString() == "میانگین همه");
     }
+
+    [Fact]
+    public async Task GetchartDataGivesTheSignedInCustomersOwnQuestionnairesAlone()
+    {
+        var (customer, _) = await app.SignIn("customer2", "customer2"); // customer 4, questionnaire 2
+        await customer.Get("mainDashboard.aspx");
+
+        var rows = await customer.Json("mainDashboard.aspx/GetchartData", new
+        {
+            CID = "3", prevQHID = "1", QCat = "", avgtype = "", zonetype = "", // customer 3 and its questionnaire
+        });
+
+        Assert.Equal([2], rows.EnumerateArray().Where(r => r.GetProperty("CTYPES").GetInt32() != 3).Select(r => r.GetProperty("QHR_ID").GetInt32()).Distinct());
+    }
 }
