@@ -12,12 +12,12 @@ namespace ConsultantPrj
 	{
 		protected void Page_Load(object sender, EventArgs e)
 		{
+			if (Session["companyinfo"] == null)
+			{
+				Response.Redirect("Login.aspx");
+			}
 			if (!IsPostBack)
 			{
-				if (Session["companyinfo"] == null)
-				{
-					Response.Redirect("Login.aspx");
-				}
 				System.Data.DataRow cInfo = (System.Data.DataRow)Session["companyinfo"];
 				CurrrentUser.InnerText = "ادمین : " + cInfo["CompanyOwner"].ToString();
 

@@ -29,12 +29,12 @@ namespace ConsultantPrj
             DashboardConfigurator.PassCredentials = true;
             ASPxDashboardViewer1.DashboardXmlPath = "~/XML/GroupDash.xml";
 
+            if (Session["companyinfo"] == null)
+            {
+                Response.Redirect("Login.aspx");
+            }
             if (!IsPostBack)
             {
-                if (Session["companyinfo"] == null)
-                {
-                    Response.Redirect("Login.aspx");
-                }
                 dr = (DataRow)Session["companyinfo"];
                 if (dr["RoleName"].ToString() == "Customer")
                 {

@@ -33,13 +33,13 @@ namespace ConsultantPrj
             ASPxDashboard1.DashboardXmlPath = "~/XML/GroupDash.xml";
          
 
+            if (Session["companyinfo"] == null)
+            {
+                Response.Redirect("Login.aspx");
+                return;
+            }
             if (!IsPostBack)
             {
-                if (Session["companyinfo"] == null)
-                {
-                    Response.Redirect("Login.aspx");
-                    return;
-                }
                
                 dr = ((System.Data.DataRow)Session["companyinfo"]);
                 if (dr["RoleName"].ToString()=="Customer")

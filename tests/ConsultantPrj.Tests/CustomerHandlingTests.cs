@@ -90,6 +90,20 @@ public class CustomerHandlingTests(App app) : IClassFixture<App>
     }
 
     [Fact]
+    public async Task APostBackWithoutASessionIsSentToLogin()
+    {
+        var (admin, _) = await app.SignIn("admin", "admin123");
+        var form = await admin.Get("CustomerHandling.aspx?ID=5");
+        using var expired = app.NewSession();
+
+        var page = await expired.Submit(form, "Button1", new() { ["txtCustomerMessage"] = "بدون ورود" });
+
+        Assert.Equal("Login.aspx", page.Name);
+        var messages = await admin.Json("ChartInfo.asmx/Getmessage", new { LCustomerID = "5", whosend = "0" });
+        Assert.DoesNotContain(messages.EnumerateArray(), m => m.GetProperty("message").GetString() == "بدون ورود");
+    }
+
+    [Fact]
     public async Task AMessageFromARegisteredReviewGoesToItsCustomer()
     {
         var (admin, _) = await app.SignIn("admin", "admin123");

@@ -29,6 +29,9 @@ public class CustomerListTests(App app) : IClassFixture<App>
         var all = await admin.Submit(found, "BtnClearFilter");
         Assert.Equal(6, all.Grid("GridView1").Count);
         Assert.Equal("", all.Value("searchtxt"));
+
+        using var expired = app.NewSession();
+        Assert.Equal("Login.aspx", (await expired.Submit(list, "Button3", new() { ["searchtxt"] = "فولاد" })).Name);
     }
 
     [Fact]

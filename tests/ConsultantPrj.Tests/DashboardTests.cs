@@ -41,4 +41,15 @@ public class DashboardTests(App app) : IClassFixture<App>
         Assert.Equal("Login.aspx", (await customer.Get("Dashboard.aspx")).Name);
         Assert.Equal("Login.aspx", (await customer.Get("DashboardNew.aspx")).Name);
     }
+
+    [Fact]
+    public async Task APostBackWithoutASessionIsSentToLogin()
+    {
+        var (manager, page) = await app.SignIn("ostani", "ostani123");
+        var pageNew = await manager.Get("DashboardNew.aspx");
+        using var expired = app.NewSession();
+
+        Assert.Equal("Login.aspx", (await expired.PostBack(page, "")).Name);
+        Assert.Equal("Login.aspx", (await expired.PostBack(pageNew, "")).Name);
+    }
 }
