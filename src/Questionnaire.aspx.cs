@@ -18,13 +18,20 @@ namespace ConsultantPrj
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (Session["companyinfo"] == null)
+            {
+                Response.Redirect("Login.aspx");
+            }
+            System.Data.DataRow user = (System.Data.DataRow)Session["companyinfo"];
+            // A customer opens and saves its own questionnaires alone; the admin every customer's.
+            if (Request.QueryString["ShowMode"] != "N" && user["RoleName"].ToString() != "admin"
+                && ClsBusinesss.getQuestionnaireCustomer(Request.QueryString["QHID"]) != user["ID"].ToString())
+            {
+                Response.Redirect("Login.aspx");
+            }
             if (!IsPostBack)
             {
                 
-                if (Session["companyinfo"] == null)
-                {
-                    Response.Redirect("Login.aspx");
-                }
                 Session["PackageName"] = "پکیج شماره یک";
                 if (Session["PackageID"] == null)
                 {

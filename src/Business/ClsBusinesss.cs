@@ -100,6 +100,18 @@ namespace ConsultantPrj.Business
             return dt;
 
         }
+        /// <summary>
+        /// The customer whose questionnaire header QHID is; null when there is none.
+        /// </summary>
+        internal static string getQuestionnaireCustomer(string QHID)
+        {
+            SqlConnection con = new SqlConnection(GETConStr());
+            SqlCommand cmd = new SqlCommand("SELECT CustomerID FROM [calvotix_Consultant].[dbo].[tblQuestionnaireHeaderResult] where ID=@QHID", con);
+            cmd.Parameters.AddWithValue("@QHID", QHID);
+            con.Open();
+            try { return cmd.ExecuteScalar()?.ToString(); }
+            finally { con.Close(); }
+        }
 
         internal static DataTable GetPackageQuestions(int packageID)
         {

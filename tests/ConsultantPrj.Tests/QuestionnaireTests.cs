@@ -75,6 +75,14 @@ public class QuestionnaireTests(App app) : IClassFixture<App>
     }
 
     [Fact]
+    public async Task ACustomerCannotOpenAnotherCustomersQuestionnaire()
+    {
+        var (customer, _) = await app.SignIn("customer1", "customer1"); // questionnaire 2 is customer2's
+
+        Assert.Equal("Login.aspx", (await customer.Get("Questionnaire.aspx?QHID=2&ShowMode=E")).Name);
+    }
+
+    [Fact]
     public async Task EditModeReplacesTheAnswers()
     {
         var (customer, _) = await app.SignIn("customer1", "customer1");
