@@ -26,7 +26,7 @@ namespace ConsultantPrj
             DevExpress.XtraPivotGrid.Localization.PivotGridLocalizer.Active = new PersianPivotGridLocalizer();
             DevExpress.XtraGrid.Localization.GridLocalizer.Active = new PersianLocallizerGrid();
             DevExpress.XtraEditors.Controls.Localizer.Active = new PersianEditorsLocalizer();
-            DashboardConfigurator.PassCredentials = true;
+            DashboardConfigurator.PassCredentials = false;
             ASPxDashboardViewer1.DashboardXmlPath = "~/XML/GroupDash.xml";
 
             if (Session["companyinfo"] == null)

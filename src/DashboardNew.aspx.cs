@@ -29,7 +29,7 @@ namespace ConsultantPrj
             DevExpress.XtraGrid.Localization.GridLocalizer.Active = new PersianLocallizerGrid();
             DevExpress.XtraEditors.Controls.Localizer.Active = new PersianEditorsLocalizer();
 
-            DashboardConfigurator.PassCredentials = true;
+            DashboardConfigurator.PassCredentials = false;
             ASPxDashboard1.DashboardXmlPath = "~/XML/GroupDash.xml";
          
 
@@ -68,7 +68,7 @@ namespace ConsultantPrj
 
         protected void ASPxDashboard1_DataLoading(object sender, DevExpress.DashboardWeb.DataLoadingWebEventArgs e)
         {
-            DashboardConfigurator.PassCredentials = true;
+            DashboardConfigurator.PassCredentials = false;
             
             
           

@@ -12,13 +12,13 @@ namespace ConsultantPrj
         protected void Page_Load(object sender, EventArgs e)
         {
            
-           DashboardConfigurator.PassCredentials = true;
+           DashboardConfigurator.PassCredentials = false;
            
         }
 
         protected void ASPxDashboard1_DataLoading(object sender, DataLoadingWebEventArgs e)
         {
-            DashboardConfigurator.PassCredentials = true;
+            DashboardConfigurator.PassCredentials = false;
            
         }
         

@@ -12,7 +12,7 @@ namespace ConsultantPrj
         protected void Page_Load(object sender, EventArgs e)
         {
 
-            DashboardConfigurator.PassCredentials = true;
+            DashboardConfigurator.PassCredentials = false;
 
         }
 
