@@ -26,7 +26,7 @@ namespace ConsultantPrj
             }
             catch (Exception ex)
             {
-
+                throw;
             }
         }
 
