@@ -77,7 +77,7 @@ fi
 echo "Starting the SQL Server stand-in on db/Consultant.sql ..."
 start sql "$run/sql.log" dotnet run --project stubs/SqlServer -- --port 14330 db/Consultant.sql
 wait_for 300 "$sql_pid" "$run/sql.log" "the SQL Server stand-in" \
-    grep -q "SQL Server stand-in listening on 127.0.0.1:14330" "$run/sql.log"
+    grep -qs "SQL Server stand-in listening on 127.0.0.1:14330" "$run/sql.log"
 
 echo "Starting fastcgi-mono-server4 and nginx ..."
 start mono "$run/mono.log" fastcgi-mono-server4 "/applications=/:$root/src" /socket=tcp:127.0.0.1:9000
