@@ -49,7 +49,8 @@ namespace ConsultantPrj
 			return mes;
 		}
 
-		// The signed-in admin reaches every customer's messages as whosend 0, a customer its own alone as whosend 1.
+		// The signed-in admin reaches every customer's messages as whosend 0,
+		// a customer its own alone as whosend 1.
 		private void CheckUser(string LCustomerID, string whosend)
 		{
 			System.Data.DataRow cInfo = (System.Data.DataRow)Session["companyinfo"];

@@ -415,8 +415,8 @@ namespace ConsultantPrj.Business
 
             SqlConnection con = new SqlConnection(GETConStr());
             // Lists customers whose follow-up review is due. A customer is due when the days since
-            // its latest InvestigationDate exceed the period's investigationPeriodDays. A customer with no
-            // investigation row gets 2000-01-01 as the date, so it is always listed.
+            // its latest InvestigationDate exceed the period's investigationPeriodDays. A customer
+            // with no investigation row gets 2000-01-01 as the date, so it is always listed.
             SqlDataAdapter da = new SqlDataAdapter(@"SELECT distinct A.[ID],[CompanyName],[CompanyOwner],isnull(MsgCnt ,0) MsgCnt,R.RoleName
 	                        FROM [calvotix_Consultant].[dbo].[tblCustomer] A 
 							join [calvotix_Consultant].[calvotix_admin].[tblRoleUsers] UR on A.UserID=UR.UserID
